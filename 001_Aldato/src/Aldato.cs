@@ -53,6 +53,19 @@ namespace Aldato
         
         [DispId(16)]
         bool CancelCommand();
+
+        [DispId(1)]
+        Worksheet ActiveWorksheet { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(2)]
+        Commands Commands { [return: MarshalAs(UnmanagedType.Interface)] get; }
+    }
+
+    [ComImport()]
+    [Guid("4AB500EE-942C-4284-B3D6-3B23F771255D")]
+    [CoClass(typeof(ProjectClass))]
+    public interface Project : IProject
+    {
     }
     
     [ComImport()]
@@ -90,6 +103,16 @@ namespace Aldato
         [TypeLibFunc(1)]
         [DispId(18)]
         bool IsGalvabexCommandAllowed();
+
+        [DispId(1)]
+        Columns Columns { [return: MarshalAs(UnmanagedType.Interface)] get; }
+    }
+
+    [ComImport()]
+    [Guid("13D023EA-6450-41D1-9E8F-5E0C30875190")]
+    [CoClass(typeof(WorksheetClass))]
+    public interface Worksheet : IWorksheet, _IWorksheetEvents_Event
+    {
     }
     
     [ComImport()]
@@ -145,6 +168,13 @@ namespace Aldato
         [DispId(9)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Worksheet TitleSearch([In()] [MarshalAs(UnmanagedType.BStr)] string Title, [In()] int ContextId);
+    }
+
+    [ComImport()]
+    [Guid("A03FACD8-8C62-412E-A945-DFA6EAE96CF1")]
+    [CoClass(typeof(WorksheetsClass))]
+    public interface Worksheets : IWorksheets
+    {
     }
     
     /// <summary>
@@ -252,6 +282,9 @@ namespace Aldato
         [DispId(9)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public extern virtual string ConcatenateOutputText([In()] int ContextId, [In()] [ComAliasName("Aldato.AldatoTextFormatTypes")] AldatoTextFormatTypes FormatType);
+
+        [DispId(1)]
+        public extern virtual int Count { get; }
     }
     
     [ComImport()]
@@ -266,6 +299,15 @@ namespace Aldato
         [TypeLibFunc(1)]
         [DispId(5)]
         public extern virtual bool CheckMatchingUniqueIds([In()] int Id);
+
+        [DispId(2)]
+        public extern virtual AldatoOutputTypes OutputType { get; }
+
+        [DispId(3)]
+        public extern virtual Graph Graph { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(4)]
+        public extern virtual Table Table { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
     
     [ComImport()]
@@ -352,6 +394,12 @@ namespace Aldato
         
         [DispId(16)]
         public extern virtual bool CancelCommand();
+
+        [DispId(1)]
+        public extern virtual Worksheet ActiveWorksheet { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(2)]
+        public extern virtual Commands Commands { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     /// <summary>

@@ -73,6 +73,12 @@ namespace Aldato {
         void DeleteElementEntry([In, MarshalAs(UnmanagedType.Interface)] Column ColumnObj, [In] int ContextId);
     }
     
+    [ComImport]
+    [Guid("1D574EA3-5143-433E-8187-B623857DF3D4")]
+    [CoClass(typeof(ColumnsClass))]
+    public interface Columns : IColumns {
+    }
+    
     /// <summary>
     ///ICommands Interface
     ///o   Description: 				Represents a collection of Command objects.
@@ -131,6 +137,15 @@ namespace Aldato {
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string ConcatenateOutputText([In] int ContextId, [In] [ComAliasName("Aldato.AldatoTextFormatTypes")] AldatoTextFormatTypes FormatType);
+        
+        [DispId(1)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    }
+    
+    [ComImport]
+    [Guid("755CAAAE-1F09-4278-891F-BFC633CC0B2F")]
+    [CoClass(typeof(CommandsClass))]
+    public interface Commands : ICommands {
     }
     
     /// <summary>
@@ -167,6 +182,12 @@ namespace Aldato {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
         void SetData([In, MarshalAs(UnmanagedType.Struct)] ref object Data);
+    }
+    
+    [ComImport]
+    [Guid("4AC19F7B-55B7-4B51-92BD-BC990E4B717B")]
+    [CoClass(typeof(ConstantClass))]
+    public interface Constant : IConstant {
     }
     
     /// <summary>
@@ -221,6 +242,12 @@ namespace Aldato {
         void DeleteElementEntry([In, MarshalAs(UnmanagedType.Interface)] Constant ConstantObj, [In] int ContextId);
     }
     
+    [ComImport]
+    [Guid("91EBA13C-D9CE-4864-9A30-C2719BB83C4F")]
+    [CoClass(typeof(ConstantsClass))]
+    public interface Constants : IConstants {
+    }
+    
     /// <summary>
     ///IFormulaCoefficients Interface
     ///o   Description: 				Represents a collection of formula coefficients.
@@ -242,6 +269,12 @@ namespace Aldato {
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
+    }
+    
+    [ComImport]
+    [Guid("52AB288C-0BDF-40A0-BAFD-18EB1F38EDF6")]
+    [CoClass(typeof(FormulaCoefficientsClass))]
+    public interface FormulaCoefficients : IFormulaCoefficients {
     }
     
     /// <summary>
@@ -296,6 +329,12 @@ namespace Aldato {
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void PopulateIGraph([In] int ContextId, [In, MarshalAs(UnmanagedType.BStr)] string Value);
     }
+    
+    [ComImport]
+    [Guid("1EA21920-20AE-46EE-A4D0-BA9F8FE49FEE")]
+    [CoClass(typeof(GraphClass))]
+    public interface Graph : IGraph {
+    }
 
     /// <summary>
     ///IMTBCommand Interface
@@ -330,6 +369,15 @@ namespace Aldato {
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string ConcatenateOutputText([In] int ContextId, [In] [ComAliasName("Aldato.AldatoTextFormatTypes")] AldatoTextFormatTypes FormatType);
+        
+        [DispId(2)]
+        Outputs Outputs { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+    }
+    
+    [ComImport]
+    [Guid("06A4B187-CF7E-4B0C-88BD-785DAD6999A5")]
+    [CoClass(typeof(CommandClass))]
+    public interface Command : IMTBCommand {
     }
 
     /// <summary>
@@ -384,6 +432,12 @@ namespace Aldato {
         void DeleteElementEntry([In, MarshalAs(UnmanagedType.Interface)] Matrix MatrixObj, [In] int ContextId);
     }
     
+    [ComImport]
+    [Guid("4280CE14-EDD9-48ED-A0AD-528B452147A8")]
+    [CoClass(typeof(MatricesClass))]
+    public interface Matrices : IMatrices {
+    }
+    
     /// <summary>
     ///IMatrix Interface
     ///o   Description: 				Represents a single matrix.
@@ -419,6 +473,12 @@ namespace Aldato {
         [DispId(8)]
         void SetData([In, MarshalAs(UnmanagedType.Struct)] ref object Data, [In, MarshalAs(UnmanagedType.Struct)] object Rows, [In, MarshalAs(UnmanagedType.Struct)] object Cols);
     }
+    
+    [ComImport]
+    [Guid("BF437B37-E5B4-445B-9562-61E2C071E4BA")]
+    [CoClass(typeof(MatrixClass))]
+    public interface Matrix : IMatrix {
+    }
 
     /// <summary>
     ///	IOutput Interface
@@ -445,6 +505,39 @@ namespace Aldato {
         [DispId(5)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         bool CheckMatchingUniqueIds([In] int Id);
+
+        [DispId(2)]
+        AldatoOutputTypes OutputType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(3)]
+        Graph Graph { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(4)]
+        Table Table { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+    }
+    
+    [ComImport]
+    [Guid("6FBBE0B3-D79A-458A-B544-C316C0C59C13")]
+    [CoClass(typeof(OutputClass))]
+    public interface Output : IOutput {
+    }
+
+    /// <summary>
+    ///ITable Interface
+    ///o   Description: 				Represents the table of an output.
+    ///</summary>
+    [ComImport]
+    [Guid("742B5902-8C55-40B0-82C6-CD6D52FFB97C")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
+    public interface ITable {
+
+        [DispId(1)]
+        string Text { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+    }
+    
+    [ComImport]
+    [Guid("742B5902-8C55-40B0-82C6-CD6D52FFB97C")]
+    public interface Table : ITable {
     }
 
     /// <summary>
@@ -509,6 +602,12 @@ namespace Aldato {
         [return: MarshalAs(UnmanagedType.BStr)]
         string ConcatenateOutputText([In] int ContextId, [In] [ComAliasName("Aldato.AldatoTextFormatTypes")] AldatoTextFormatTypes FormatType);
     }
+    
+    [ComImport]
+    [Guid("D9E50421-D898-4A04-824B-470D06161A05")]
+    [CoClass(typeof(OutputDocumentClass))]
+    public interface OutputDocument : IOutputDocument {
+    }
 
     /// <summary>
     ///IOutputWindow Interface
@@ -533,6 +632,12 @@ namespace Aldato {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         void WriteText([In, MarshalAs(UnmanagedType.BStr)] string Text);
+    }
+    
+    [ComImport]
+    [Guid("E6A8789B-4A50-4F51-9B81-93DF3B814940")]
+    [CoClass(typeof(OutputWindowClass))]
+    public interface OutputWindow : IOutputWindow {
     }
 
     /// <summary>
@@ -611,5 +716,14 @@ namespace Aldato {
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string ConcatenateOutputText([In] int ContextId, [In] [ComAliasName("Aldato.AldatoTextFormatTypes")] AldatoTextFormatTypes FormatType);
+        
+        [DispId(1)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    }
+    
+    [ComImport]
+    [Guid("D9D2042E-6702-40E6-BFB5-A188EB37146B")]
+    [CoClass(typeof(OutputsClass))]
+    public interface Outputs : IOutputs {
     }
 }

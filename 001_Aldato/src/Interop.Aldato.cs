@@ -63,6 +63,34 @@ namespace Aldato
 
         [DispId(8)]
         void Open([In][MarshalAs(UnmanagedType.BStr)] string Filename);
+
+        [DispId(4)]
+        UserInterface UserInterface { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(1)]
+        Project ActiveProject { [return: MarshalAs(UnmanagedType.Interface)] get; }
+    }
+
+    [ComImport]
+    [Guid("AC3BCB25-B1FC-4C4A-9286-DFA36F9811AF")]
+    [CoClass(typeof(ApplicationClass))]
+    public interface Application : IApplication, _IColumnEvents_Event
+    {
+    }
+
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
+    [Guid("E44D2098-86C2-4C79-8761-BC62ECF1043F")]
+    public interface IUserInterface
+    {
+        [DispId(1)]
+        bool Visible { get; set; }
+    }
+
+    [ComImport]
+    [Guid("E44D2098-86C2-4C79-8761-BC62ECF1043F")]
+    public interface UserInterface : IUserInterface
+    {
     }
 
     [ComImport]
@@ -103,6 +131,16 @@ namespace Aldato
         /// </summary>
         [DispId(14)]
         void SetValueOrder([In][ComAliasName("Aldato.AldatoValueOrderTypes")] AldatoValueOrderTypes ValueOrderType, [In][Optional][MarshalAs(UnmanagedType.Struct)] object UserDefinedOrder);
+
+        [DispId(1)]
+        string Name { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
+    }
+
+    [ComImport]
+    [Guid("CCABD22F-3E9C-406F-8C1B-C6D2565517E8")]
+    [CoClass(typeof(ColumnClass))]
+    public interface Column : IColumn, _IColumnEvents_Event
+    {
     }
 
     /// <summary>
@@ -128,6 +166,12 @@ namespace Aldato
 
         [DispId(8)]
         public extern virtual void Open([In][MarshalAs(UnmanagedType.BStr)] string Filename);
+
+        [DispId(4)]
+        public extern virtual UserInterface UserInterface { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(1)]
+        public extern virtual Project ActiveProject { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     /// <summary>
@@ -201,6 +245,9 @@ namespace Aldato
 
         [DispId(14)]
         public extern virtual void SetValueOrder([In][ComAliasName("Aldato.AldatoValueOrderTypes")] AldatoValueOrderTypes ValueOrderType, [In][Optional][MarshalAs(UnmanagedType.Struct)] object UserDefinedOrder);
+
+        [DispId(1)]
+        public extern virtual string Name { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In][param: MarshalAs(UnmanagedType.BStr)] set; }
     }
 
     [ComImport]
@@ -293,6 +340,9 @@ namespace Aldato
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public extern virtual string ConcatenateOutputText([In] int ContextId, [In][ComAliasName("Aldato.AldatoTextFormatTypes")] AldatoTextFormatTypes FormatType);
+
+        [DispId(1)]
+        public extern virtual int Count { get; }
     }
 
     /// <summary>
@@ -316,6 +366,9 @@ namespace Aldato
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public extern virtual string ConcatenateOutputText([In] int ContextId, [In][ComAliasName("Aldato.AldatoTextFormatTypes")] AldatoTextFormatTypes FormatType);
+
+        [DispId(2)]
+        public extern virtual Outputs Outputs { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport]

@@ -60,5 +60,8 @@ namespace Aldato
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(18)]
 		public virtual extern bool IsGalvabexCommandAllowed();
+
+		[DispId(1)]
+		public virtual extern Columns Columns { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 	}
 }

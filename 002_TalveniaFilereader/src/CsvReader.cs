@@ -63,9 +63,9 @@ namespace Talvenia.Filereader
             }
             var minDateTime = minDate;
             var days = (maxDate - minDate).Days;
-            // Fills days from minDate up to but not including maxDate; with 1 to 3 January, days =
-            // 2, so 1 and 2 January get zero if absent.
-            for(int i = 0; i < days; i++)
+            // Fills days from minDate up to and including maxDate; with 1 to 3 January, days = 2,
+            // so 1, 2 and 3 January get zero if absent.
+            for(int i = 0; i <= days; i++)
             {
                 var progress = (((float)i / (float)days)*100f);
                 var priz = (int)progress;

@@ -122,30 +122,18 @@ namespace Talvenia.Galvabexinterface
                 {
                     switch (output.OutputType)
                     {
-                        case AldatoOutputTypes.aldatoOutputGraph:
+                        case AldatoOutputTypes.OTGraph:
                             var graph = output.Graph;
                             // Each graph overwrites the clipboard, so the image returned is the
                             // last graph produced.
                             graph.CopyToClipboard();      
                             break;
-
-                        case AldatoOutputTypes.aldatoOutputByGroup:
-                            break;
                                     
-                        case AldatoOutputTypes.aldatoOutputRichTable:
+                        case AldatoOutputTypes.OTTable:
                             var table = output.Table;
                             
                             if(table.Text.TrimStart("\r\n".ToCharArray()).StartsWith("Forecasts"))
                                 result = ParseForecast(table.Text, data.Keys.Last().AddDays(1)) as SortedDictionary<DateTime, double>;
-                            break;
-       
-                        case AldatoOutputTypes.aldatoOutputMatrix:
-                            break;
-
-                        case AldatoOutputTypes.aldatoOutputScorecard:
-                            break;
-
-                        case AldatoOutputTypes.aldatoOutputByGroup_Old:
                             break;
                     }
                 }
@@ -212,24 +200,12 @@ namespace Talvenia.Galvabexinterface
                     var output = command.Outputs.Item(j);
                     switch (output.OutputType)
                     {
-                        case AldatoOutputTypes.aldatoOutputGraph:
+                        case AldatoOutputTypes.OTGraph:
                             var graph = output.Graph;
                             graph.CopyToClipboard();
                             break;
 
-                        case AldatoOutputTypes.aldatoOutputByGroup:
-                            break;
-
-                        case AldatoOutputTypes.aldatoOutputRichTable:
-                            break;
-
-                        case AldatoOutputTypes.aldatoOutputMatrix:
-                            break;
-
-                        case AldatoOutputTypes.aldatoOutputScorecard:
-                            break;
-
-                        case AldatoOutputTypes.aldatoOutputByGroup_Old:
+                        case AldatoOutputTypes.OTTable:
                             break;
                     }
                 }
