@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace Aldato
@@ -154,24 +155,28 @@ namespace Aldato
     [ComSourceInterfaces("Aldato._IColumnEvents\0\0")]
     public class ApplicationClass : IApplication, Application, _IColumnEvents_Event
     {
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         public extern virtual void Quit();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public extern virtual string Help();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
         public extern virtual void New();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8)]
         public extern virtual void Open([In][MarshalAs(UnmanagedType.BStr)] string Filename);
 
         [DispId(4)]
-        public extern virtual UserInterface UserInterface { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public extern virtual UserInterface UserInterface { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(1)]
-        public extern virtual Project ActiveProject { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public extern virtual Project ActiveProject { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     /// <summary>
