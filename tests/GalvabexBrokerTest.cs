@@ -14,9 +14,12 @@ namespace Talvenia.Tests
     {
         public GalvabexBrokerTest() => StandInServer.Register();
 
+        /// <summary>
+        /// Daily counts from 1 March 2024, sorted by date as CsvReader.Read returns them.
+        /// </summary>
         static IDictionary<DateTime, double> Series(params double[] counts) =>
-            counts.Select((count, i) => new { Day = new DateTime(2024, 3, 1).AddDays(i), count })
-                .ToDictionary(p => p.Day, p => p.count);
+            new SortedDictionary<DateTime, double>(counts.Select((count, i) => new { Day = new DateTime(2024, 3, 1).AddDays(i), count })
+                .ToDictionary(p => p.Day, p => p.count));
 
         [Fact]
         public void GetForecastContinuesTheLinearTrendFromTheDayAfterTheLastDate()
