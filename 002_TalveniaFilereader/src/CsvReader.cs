@@ -24,7 +24,7 @@ namespace Talvenia.Filereader
                     // Byte position over file length, e.g. 512 of 2048 bytes gives 25.
                     bw.ReportProgress((int) (100f*((float) stream.Position/(float) stream.Length)));
 
-                    if (line.Contains('[')) //Sdpm-format first 3 fields
+                    if (line.Contains('[') && line.IndexOf(']') > line.IndexOf('[')) //Sdpm-format first 3 fields
                         dateString = line.Substring(line.IndexOf('[') + 1, line.IndexOf(']') - line.IndexOf('[') - 1);
                     else
                     {
@@ -37,7 +37,7 @@ namespace Talvenia.Filereader
                     DateTime currentDate;
                     try
                     {
-                        currentDate = DateTime.Parse(dateString);
+                        currentDate = DateTime.Parse(dateString, provider);
                         // Drops the time of day so all records of one day share one key.
                         currentDate = new DateTime(currentDate.Year, currentDate.Month, currentDate.Day);
                     }

@@ -60,6 +60,8 @@ namespace Talvenia.Galvabexinterface
         {
             var result = new SortedDictionary<DateTime, double>();
 
+            // Cleared first, so that the retry below runs whenever this call's creation failed.
+            m_GalvabexApplication = null;
             try
             {
                 m_GalvabexApplication = new ApplicationClass() as IApplication;
@@ -69,78 +71,84 @@ namespace Talvenia.Galvabexinterface
                 if (m_GalvabexApplication == null)
                     m_GalvabexApplication = new ApplicationClass() as IApplication;
             }
-            // The package runs hidden so that no window appears while it works.
-            m_GalvabexApplication.UserInterface.Visible = false;
-            m_GalvabexProject = m_GalvabexApplication.ActiveProject;
-
-            var columns = m_GalvabexApplication.ActiveProject.ActiveWorksheet.Columns;
-
-            var col1 = columns.Add(Type.Missing, Type.Missing, 1) as IColumn;
-            col1.Name = "Month";
-
-            // Both columns are filled from the same dictionary in key order, so each date stays
-            // paired with its count.
-            object selectedIndexes = data.Keys.ToArray();
-            col1.SetData(ref selectedIndexes, 1, data.Keys.Count);
-
-            var col2 = columns.Add(Type.Missing, Type.Missing, 1) as IColumn;
-            col2.Name = "Defects";
-
-            object selectedValues = data.Values.ToArray();
-            col2.SetData(ref selectedValues, 1, data.Values.Count);
-
-            string trendTypeString = string.Empty;
-
-            switch (trendType)
+            try
             {
-                case GalvabexConstants.TrendModelType.GROWTH: 
-                    // Each model keyword ends with a semicolon so it forms its own subcommand
-                    // before FORECASTS. Linear needs no keyword.
-                    trendTypeString = "GROWTH;";
-                    break;
-                case GalvabexConstants.TrendModelType.QUADRATIC:
-                    trendTypeString = "QUADRATIC;";
-                    break;
-                case GalvabexConstants.TrendModelType.SCURVE:
-                    trendTypeString = "SCURVE;";
-                    break;
-                case GalvabexConstants.TrendModelType.LINEAR:
-                    trendTypeString = string.Empty;
-                    break;
-                default:
-                    trendTypeString = string.Empty;
-                    break;      
-            }
+                // The package runs hidden so that no window appears while it works.
+                m_GalvabexApplication.UserInterface.Visible = false;
+                m_GalvabexProject = m_GalvabexApplication.ActiveProject;
 
-            // Example: GROWTH with a period of 7 builds "TREND C2;  GROWTH; FORECASTS 7.".
-            m_GalvabexProject.ExecuteCommand(string.Concat("TREND C2; ", trendTypeString, " FORECASTS ", forecastPeriod.ToString(), ".") , System.Reflection.Missing.Value);
+                var columns = m_GalvabexApplication.ActiveProject.ActiveWorksheet.Columns;
 
+                var col1 = columns.Add(Type.Missing, Type.Missing, 1) as IColumn;
+                col1.Name = "Month";
 
-            foreach (IMTBCommand command in m_GalvabexProject.Commands)
-            {
-                foreach (IOutput output in command.Outputs)
+                // Both columns are filled from the same dictionary in key order, so each date stays
+                // paired with its count.
+                object selectedIndexes = data.Keys.ToArray();
+                col1.SetData(ref selectedIndexes, 1, data.Keys.Count);
+
+                var col2 = columns.Add(Type.Missing, Type.Missing, 1) as IColumn;
+                col2.Name = "Defects";
+
+                object selectedValues = data.Values.ToArray();
+                col2.SetData(ref selectedValues, 1, data.Values.Count);
+
+                string trendTypeString = string.Empty;
+
+                switch (trendType)
                 {
-                    switch (output.OutputType)
+                    case GalvabexConstants.TrendModelType.GROWTH: 
+                        // Each model keyword ends with a semicolon so it forms its own subcommand
+                        // before FORECASTS. Linear needs no keyword.
+                        trendTypeString = "GROWTH;";
+                        break;
+                    case GalvabexConstants.TrendModelType.QUADRATIC:
+                        trendTypeString = "QUADRATIC;";
+                        break;
+                    case GalvabexConstants.TrendModelType.SCURVE:
+                        trendTypeString = "SCURVE;";
+                        break;
+                    case GalvabexConstants.TrendModelType.LINEAR:
+                        trendTypeString = string.Empty;
+                        break;
+                    default:
+                        trendTypeString = string.Empty;
+                        break;      
+                }
+
+                // Example: GROWTH with a period of 7 builds "TREND C2;  GROWTH; FORECASTS 7.".
+                m_GalvabexProject.ExecuteCommand(string.Concat("TREND C2; ", trendTypeString, " FORECASTS ", forecastPeriod.ToString(), ".") , System.Reflection.Missing.Value);
+
+
+                foreach (IMTBCommand command in m_GalvabexProject.Commands)
+                {
+                    foreach (IOutput output in command.Outputs)
                     {
-                        case AldatoOutputTypes.OTGraph:
-                            var graph = output.Graph;
-                            // Each graph overwrites the clipboard, so the image returned is the
-                            // last graph produced.
-                            graph.CopyToClipboard();      
-                            break;
+                        switch (output.OutputType)
+                        {
+                            case AldatoOutputTypes.OTGraph:
+                                var graph = output.Graph;
+                                // Each graph overwrites the clipboard, so the image returned is the
+                                // last graph produced.
+                                graph.CopyToClipboard();      
+                                break;
                                     
-                        case AldatoOutputTypes.OTTable:
-                            var table = output.Table;
+                            case AldatoOutputTypes.OTTable:
+                                var table = output.Table;
                             
-                            if(table.Text.TrimStart("\r\n".ToCharArray()).StartsWith("Forecasts"))
-                                result = ParseForecast(table.Text, data.Keys.Last().AddDays(1)) as SortedDictionary<DateTime, double>;
-                            break;
+                                if(table.Text.TrimStart("\r\n".ToCharArray()).StartsWith("Forecasts"))
+                                    result = ParseForecast(table.Text, data.Keys.Last().AddDays(1)) as SortedDictionary<DateTime, double>;
+                                break;
+                        }
                     }
                 }
-            }
 
-            m_GalvabexApplication.ActiveProject.Delete();
-            m_GalvabexApplication.Quit();
+                m_GalvabexApplication.ActiveProject.Delete();
+            }
+            finally
+            {
+                m_GalvabexApplication.Quit();
+            }
             // The clipboard is read after the package quits. Clipboard access needs an STA thread,
             // otherwise it returns null.
             Image image = Clipboard.GetImage();
@@ -154,6 +162,7 @@ namespace Talvenia.Galvabexinterface
         /// </summary>
         public Image GetFittedLinePlot(IDictionary<DateTime, double> data)
         {
+            m_GalvabexApplication = null;
             try
             {
                 m_GalvabexApplication = new ApplicationClass() as IApplication;
@@ -164,55 +173,61 @@ namespace Talvenia.Galvabexinterface
                     m_GalvabexApplication = new ApplicationClass() as IApplication;
             }
             
-            m_GalvabexApplication.UserInterface.Visible = false;
-
-            m_GalvabexProject = m_GalvabexApplication.ActiveProject;
-            var columns = m_GalvabexApplication.ActiveProject.ActiveWorksheet.Columns;
-
-            // Elapsed days are numbered 1..n in key order. With three entries, C1 holds 1, 2, 3.
-            int[] x = new int[data.Keys.Count];
-            for (int i = 1; i < data.Keys.Count + 1; ++i)
+            try
             {
-                x[i - 1] = i;
-            }
-            Object selectedIndexes = x;
-            var col1 = columns.Add(Type.Missing, Type.Missing, 1) as IColumn;
-            col1.Name = "Elapsed Days";
-            
-            col1.SetData(ref selectedIndexes, 1, data.Keys.Count);
+                m_GalvabexApplication.UserInterface.Visible = false;
 
-            var col2 = columns.Add(Type.Missing, Type.Missing, 1) as IColumn;
-            col2.Name = "Defects";
+                m_GalvabexProject = m_GalvabexApplication.ActiveProject;
+                var columns = m_GalvabexApplication.ActiveProject.ActiveWorksheet.Columns;
 
-            object selectedValues = data.Values.ToArray();
-            col2.SetData(ref selectedValues, 1, data.Values.Count);
-
-            m_GalvabexProject.ExecuteCommand("FITLINE C2 C1; POLY 3.", System.Reflection.Missing.Value);
-
-
-
-            // COM collections here are 1-based, hence the loops from 1 to Count inclusive.
-            for (int i = 1; i < m_GalvabexProject.Commands.Count + 1; ++i)
-            {
-                var command = m_GalvabexProject.Commands.Item(i);
-                for (int j = 1; j < command.Outputs.Count + 1; ++j)
+                // Elapsed days are numbered 1..n in key order. With three entries, C1 holds 1, 2, 3.
+                int[] x = new int[data.Keys.Count];
+                for (int i = 1; i < data.Keys.Count + 1; ++i)
                 {
-                    var output = command.Outputs.Item(j);
-                    switch (output.OutputType)
-                    {
-                        case AldatoOutputTypes.OTGraph:
-                            var graph = output.Graph;
-                            graph.CopyToClipboard();
-                            break;
+                    x[i - 1] = i;
+                }
+                Object selectedIndexes = x;
+                var col1 = columns.Add(Type.Missing, Type.Missing, 1) as IColumn;
+                col1.Name = "Elapsed Days";
+            
+                col1.SetData(ref selectedIndexes, 1, data.Keys.Count);
 
-                        case AldatoOutputTypes.OTTable:
-                            break;
+                var col2 = columns.Add(Type.Missing, Type.Missing, 1) as IColumn;
+                col2.Name = "Defects";
+
+                object selectedValues = data.Values.ToArray();
+                col2.SetData(ref selectedValues, 1, data.Values.Count);
+
+                m_GalvabexProject.ExecuteCommand("FITLINE C2 C1; POLY 3.", System.Reflection.Missing.Value);
+
+
+
+                // COM collections here are 1-based, hence the loops from 1 to Count inclusive.
+                for (int i = 1; i < m_GalvabexProject.Commands.Count + 1; ++i)
+                {
+                    var command = m_GalvabexProject.Commands.Item(i);
+                    for (int j = 1; j < command.Outputs.Count + 1; ++j)
+                    {
+                        var output = command.Outputs.Item(j);
+                        switch (output.OutputType)
+                        {
+                            case AldatoOutputTypes.OTGraph:
+                                var graph = output.Graph;
+                                graph.CopyToClipboard();
+                                break;
+
+                            case AldatoOutputTypes.OTTable:
+                                break;
+                        }
                     }
                 }
-            }
 
-            m_GalvabexApplication.ActiveProject.Delete();
-            m_GalvabexApplication.Quit();
+                m_GalvabexApplication.ActiveProject.Delete();
+            }
+            finally
+            {
+                m_GalvabexApplication.Quit();
+            }
             Image image = Clipboard.GetImage();
 
             return image;
