@@ -10,21 +10,20 @@ namespace Aldato
     
     
     /// <summary>
-    /// TypeLibType 4288 sets the hidden, dual, nonextensible and dispatchable flags; the DispId
-    /// values must match the type library, because late-bound callers dispatch by number, not by
-    /// name.
+    /// The DispId values must match the type library, because late-bound callers dispatch by
+    /// number, not by name.
     /// </summary>
     [ComImport()]
     [Guid("4AB500EE-942C-4284-B3D6-3B23F771255D")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface IProject
     {
         
         /// <summary>
-        /// TypeLibFunc 1 marks members restricted in the type library; they stay callable from .NET
+        /// FRestricted marks members restricted in the type library; they stay callable from .NET
         /// but are hidden from scripting clients.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(10)]
         void SetComActiveWorksheet([In()] [MarshalAs(UnmanagedType.Interface)] Worksheet WorksheetObj);
         
@@ -70,7 +69,7 @@ namespace Aldato
     
     [ComImport()]
     [Guid("13D023EA-6450-41D1-9E8F-5E0C30875190")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface IWorksheet
     {
         
@@ -83,24 +82,24 @@ namespace Aldato
         [DispId(7)]
         void SaveAs([In()] [MarshalAs(UnmanagedType.BStr)] string Filename = "", [In()] bool Replace = true, [In()] int Version = 0);
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(14)]
         void DeleteComOnly();
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(15)]
         void DeleteMgr([In()] bool Value);
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(16)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetTitle();
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(17)]
         void MakeWorksheetActive([In()] int ContextId);
 
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(18)]
         bool IsGalvabexCommandAllowed();
 
@@ -118,7 +117,7 @@ namespace Aldato
     [ComImport()]
     [Guid("A03FACD8-8C62-412E-A945-DFA6EAE96CF1")]
     [DefaultMember("Item")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface IWorksheets : IEnumerable
     {
         /// <summary>
@@ -134,7 +133,7 @@ namespace Aldato
         /// DispId -4 is the standard COM enumerator slot; the custom marshaler wraps the returned
         /// IEnumVARIANT as an IEnumerator so foreach works over the worksheets.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
@@ -152,19 +151,19 @@ namespace Aldato
         [DispId(5)]
         void Remove([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(6)]
         void DeleteWorksheetEntry([In()] [MarshalAs(UnmanagedType.Interface)] Worksheet WorksheetObj, [In()] int ContextId);
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(7)]
         bool CheckDuplicateName([In()] [MarshalAs(UnmanagedType.BStr)] string Name);
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(8)]
         void AddAldatoWs([In()] [MarshalAs(UnmanagedType.Interface)] Worksheet WorksheetObj);
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(9)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Worksheet TitleSearch([In()] [MarshalAs(UnmanagedType.BStr)] string Title, [In()] int ContextId);
@@ -206,12 +205,12 @@ namespace Aldato
         /// DispId -4 with the enumerator marshaler lets foreach walk the matrices; without the
         /// marshaler the raw IEnumVARIANT could not be used as an IEnumerator.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public extern virtual System.Collections.IEnumerator GetEnumerator();
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(5)]
         public extern virtual void DeleteElementEntry([In()] [MarshalAs(UnmanagedType.Interface)] Matrix MatrixObj, [In()] int ContextId);
     }
@@ -251,7 +250,7 @@ namespace Aldato
         /// Same enumerator bridge as the other collections: DispId -4 plus the custom marshaler
         /// turns the COM enumeration into an IEnumerator.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public extern virtual System.Collections.IEnumerator GetEnumerator();
@@ -262,7 +261,7 @@ namespace Aldato
         [DispId(3)]
         public extern virtual void Remove([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(4)]
         public extern virtual void DeleteOutputEntry([In()] [MarshalAs(UnmanagedType.Interface)] Output OutputObj, [In()] int ContextId);
         
@@ -270,15 +269,15 @@ namespace Aldato
         [return: MarshalAs(UnmanagedType.Interface)]
         public extern virtual Graph OpenGraph([In()] [MarshalAs(UnmanagedType.BStr)] string Filename);
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(7)]
         public extern virtual void AddAldatoOut([In()] [MarshalAs(UnmanagedType.Interface)] Output OutputObj);
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(8)]
         public extern virtual void DeleteAldatoOut([In()] int Value);
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(9)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public extern virtual string ConcatenateOutputText([In()] int ContextId, [In()] [ComAliasName("Aldato.AldatoTextFormatTypes")] AldatoTextFormatTypes FormatType);
@@ -296,7 +295,7 @@ namespace Aldato
         [DispId(1)]
         public extern virtual void Delete();
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(5)]
         public extern virtual bool CheckMatchingUniqueIds([In()] int Id);
 
@@ -334,17 +333,17 @@ namespace Aldato
         /// ContextId; the getter and setter must keep the same DispId.
         /// </summary>
         [SpecialName]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(6)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern public virtual Command get_Command([In()] int ContextId);
         
         [SpecialName]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(6)]
         extern public virtual void set_Command([In()] int ContextId, [In()] [MarshalAs(UnmanagedType.Interface)] Command CommandObj);
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(7)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public extern virtual string ConcatenateOutputText([In()] int ContextId, [In()] [ComAliasName("Aldato.AldatoTextFormatTypes")] AldatoTextFormatTypes FormatType);
@@ -373,7 +372,7 @@ namespace Aldato
     public class ProjectClass : IProject, Project
     {
         
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(10)]
         public extern virtual void SetComActiveWorksheet([In()] [MarshalAs(UnmanagedType.Interface)] Worksheet WorksheetObj);
         

@@ -32,31 +32,31 @@ namespace Aldato
 		public virtual extern void SaveAs([In][MarshalAs(UnmanagedType.BStr)] [Optional][DefaultParameterValue("")] string Filename, [In][Optional][DefaultParameterValue(true)] bool Replace, [Optional][In][DefaultParameterValue(0)] int Version);
 
 		/// <summary>
-		/// TypeLibFunc(1) marks this and the later members as hidden in the type library, so they
+		/// FRestricted marks this and the later members as restricted in the type library, so they
 		/// are left out of normal browsing.
 		/// </summary>
 		[DispId(14)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void DeleteComOnly();
 
 		[DispId(15)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void DeleteMgr([In] bool Value);
 
 		[DispId(16)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string GetTitle();
 
 		[DispId(17)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void MakeWorksheetActive([In] int ContextId);
 
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(18)]
 		public virtual extern bool IsGalvabexCommandAllowed();

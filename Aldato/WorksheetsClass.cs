@@ -29,7 +29,7 @@ namespace Aldato
 		/// </summary>
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern IEnumerator GetEnumerator();
 
@@ -58,18 +58,18 @@ namespace Aldato
 		public virtual extern void Remove([In][MarshalAs(UnmanagedType.Struct)] object Index);
 
 		[DispId(6)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void DeleteWorksheetEntry([In][MarshalAs(UnmanagedType.Interface)] Worksheet WorksheetObj, [In] int ContextId);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(7)]
 		public virtual extern bool CheckDuplicateName([In][MarshalAs(UnmanagedType.BStr)] string Name);
 
 		[DispId(8)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern void AddAldatoWs([In][MarshalAs(UnmanagedType.Interface)] Worksheet WorksheetObj);
 
 		/// <summary>
@@ -77,7 +77,7 @@ namespace Aldato
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(9)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern Worksheet TitleSearch([In][MarshalAs(UnmanagedType.BStr)] string Title, [In] int ContextId);
 	}
