@@ -22,7 +22,7 @@ namespace Talvenia.Galvabexinterface
         {
             string[] lines = new string[1];
             double value;
-            string[] values = new string[2];
+            string[] values;
             DateTime date = firstDate;
 
             table = table.TrimStart();
@@ -58,18 +58,18 @@ namespace Talvenia.Galvabexinterface
         /// </summary>
         public Tuple<Image, IDictionary<DateTime, double>> GetForecast(IDictionary<DateTime, double> data, int forecastPeriod, GalvabexConstants.TrendModelType trendType)
         {
-            var result = new SortedDictionary<DateTime, double>();
+            IDictionary<DateTime, double> result = new SortedDictionary<DateTime, double>();
 
             // Cleared first, so that the retry below runs whenever this call's creation failed.
             m_GalvabexApplication = null;
             try
             {
-                m_GalvabexApplication = new ApplicationClass() as IApplication;
+                m_GalvabexApplication = new ApplicationClass();
             }
             catch(COMException)
             {
                 if (m_GalvabexApplication == null)
-                    m_GalvabexApplication = new ApplicationClass() as IApplication;
+                    m_GalvabexApplication = new ApplicationClass();
             }
             try
             {
@@ -79,7 +79,7 @@ namespace Talvenia.Galvabexinterface
 
                 var columns = m_GalvabexApplication.ActiveProject.ActiveWorksheet.Columns;
 
-                var col1 = columns.Add(Type.Missing, Type.Missing, 1) as IColumn;
+                var col1 = columns.Add(Type.Missing, Type.Missing, 1);
                 col1.Name = "Month";
 
                 // Both columns are filled from the same dictionary in key order, so each date stays
@@ -87,7 +87,7 @@ namespace Talvenia.Galvabexinterface
                 object selectedIndexes = data.Keys.ToArray();
                 col1.SetData(ref selectedIndexes, 1, data.Keys.Count);
 
-                var col2 = columns.Add(Type.Missing, Type.Missing, 1) as IColumn;
+                var col2 = columns.Add(Type.Missing, Type.Missing, 1);
                 col2.Name = "Defects";
 
                 object selectedValues = data.Values.ToArray();
@@ -116,7 +116,7 @@ namespace Talvenia.Galvabexinterface
                         break;      
                 }
 
-                // Example: GROWTH with a period of 7 builds "TREND C2;  GROWTH; FORECASTS 7.".
+                // Example: GROWTH with a period of 7 builds "TREND C2; GROWTH; FORECASTS 7.".
                 m_GalvabexProject.ExecuteCommand(string.Concat("TREND C2; ", trendTypeString, " FORECASTS ", forecastPeriod.ToString(), ".") , System.Reflection.Missing.Value);
 
 
@@ -127,17 +127,16 @@ namespace Talvenia.Galvabexinterface
                         switch (output.OutputType)
                         {
                             case AldatoOutputTypes.OTGraph:
-                                var graph = output.Graph;
                                 // Each graph overwrites the clipboard, so the image returned is the
                                 // last graph produced.
-                                graph.CopyToClipboard();      
+                                output.Graph.CopyToClipboard();
                                 break;
                                     
                             case AldatoOutputTypes.OTTable:
                                 var table = output.Table;
                             
                                 if(table.Text.TrimStart("\r\n".ToCharArray()).StartsWith("Forecasts"))
-                                    result = ParseForecast(table.Text, data.Keys.Last().AddDays(1)) as SortedDictionary<DateTime, double>;
+                                    result = ParseForecast(table.Text, data.Keys.Last().AddDays(1));
                                 break;
                         }
                     }
@@ -151,9 +150,7 @@ namespace Talvenia.Galvabexinterface
             }
             // The clipboard is read after the package quits. Clipboard access needs an STA thread,
             // otherwise it returns null.
-            Image image = Clipboard.GetImage();
-
-            return Tuple.Create(image, result as IDictionary<DateTime, double>);
+            return Tuple.Create(Clipboard.GetImage(), result);
         }
 
         /// <summary>
@@ -165,12 +162,12 @@ namespace Talvenia.Galvabexinterface
             m_GalvabexApplication = null;
             try
             {
-                m_GalvabexApplication = new ApplicationClass() as IApplication;
+                m_GalvabexApplication = new ApplicationClass();
             }
             catch (COMException)
             {
                 if (m_GalvabexApplication == null)
-                    m_GalvabexApplication = new ApplicationClass() as IApplication;
+                    m_GalvabexApplication = new ApplicationClass();
             }
             
             try
@@ -187,12 +184,12 @@ namespace Talvenia.Galvabexinterface
                     x[i - 1] = i;
                 }
                 Object selectedIndexes = x;
-                var col1 = columns.Add(Type.Missing, Type.Missing, 1) as IColumn;
+                var col1 = columns.Add(Type.Missing, Type.Missing, 1);
                 col1.Name = "Elapsed Days";
             
                 col1.SetData(ref selectedIndexes, 1, data.Keys.Count);
 
-                var col2 = columns.Add(Type.Missing, Type.Missing, 1) as IColumn;
+                var col2 = columns.Add(Type.Missing, Type.Missing, 1);
                 col2.Name = "Defects";
 
                 object selectedValues = data.Values.ToArray();
@@ -212,8 +209,7 @@ namespace Talvenia.Galvabexinterface
                         switch (output.OutputType)
                         {
                             case AldatoOutputTypes.OTGraph:
-                                var graph = output.Graph;
-                                graph.CopyToClipboard();
+                                output.Graph.CopyToClipboard();
                                 break;
 
                             case AldatoOutputTypes.OTTable:
@@ -228,9 +224,7 @@ namespace Talvenia.Galvabexinterface
             {
                 m_GalvabexApplication.Quit();
             }
-            Image image = Clipboard.GetImage();
-
-            return image;
+            return Clipboard.GetImage();
         }
     }
 }
