@@ -22,7 +22,7 @@ namespace Talvenia.Filereader
                 {
                     string dateString;
                     // Byte position over file length, e.g. 512 of 2048 bytes gives 25.
-                    bw.ReportProgress((int) (100f*((float) stream.Position/(float) stream.Length)));
+                    bw.ReportProgress((int) (100f*((float) stream.Position/stream.Length)));
 
                     if (line.Contains('[') && line.IndexOf(']') > line.IndexOf('[')) //Sdpm-format first 3 fields
                         dateString = line.Substring(line.IndexOf('[') + 1, line.IndexOf(']') - line.IndexOf('[') - 1);
@@ -67,22 +67,21 @@ namespace Talvenia.Filereader
             // so 1, 2 and 3 January get zero if absent.
             for(int i = 0; i <= days; i++)
             {
-                var progress = (((float)i / (float)days)*100f);
-                var priz = (int)progress;
-                bw.ReportProgress(priz);
+                var progress = (float)i / days * 100f;
+                bw.ReportProgress((int)progress);
                 if (!dict.ContainsKey(minDateTime)) //prüfung, falls zeitraum begrenzt wird
                     dict.Add(minDateTime, 0);
                 minDateTime = minDateTime.AddDays(1);
             }
 
             //kummulieren
-            var myHashArray = new KeyValuePair<DateTime, double>[dict.Count];
-            dict.CopyTo(myHashArray, 0);
+            var entries = new KeyValuePair<DateTime, double>[dict.Count];
+            dict.CopyTo(entries, 0);
 
-            foreach (var pair in myHashArray)
+            foreach (var pair in entries)
             {
-                // The earliest date has no previous day to add; only its key is compared with the
-                // first entry.
+                // The earliest date has no previous day to add; it is found by comparing the pair,
+                // key and count, with the first entry, which this loop never changes.
                 if (pair.Equals(dict.First())) continue;
                 // Running total works only because the dictionary is sorted by date, so the
                 // previous day is already cumulated when this day is reached; a day missing from
