@@ -40,7 +40,7 @@ namespace Aldato
             guid = new Guid(c);
             // A failed lookup throws here, so the sink list below is not created.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
